@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace Alchemy
+{
+    internal static class Program
+    {
+
+        [MTAThread]
+        static void Main()
+        {
+            Core.ElementsLibrary.Instance.Initialize("elements.xml");
+            Application.Run(new Forms.FormMain());
+        }
+
+    }
+    
+
+}
