@@ -318,10 +318,13 @@ namespace Alchemy.Controls
           {
             DeleteElement(_selectedElement);
             DeleteElement(other);
+            var step = ElementSize.Height * 3 / 2;
+            var y = pt.Y - (code.Count - 1) * step / 2;
             foreach (var elementCode in code)
             {
               Element element = ElementsLibrary.Instance.FindElement(elementCode);
-              var screenElement = new ScreenElement(element, ElementSize) {Location = GetElementCenter(pt)};
+              var screenElement = new ScreenElement(element, ElementSize) {Location = GetElementCenter(new Point(pt.X, y))};
+              y += step;
               ElementsLibrary.Instance.AddDiscoveredElement(element);
               AddElement(screenElement);
             }
@@ -346,6 +349,7 @@ namespace Alchemy.Controls
         var element = original.Clone();
         element.Location = GetElementCenter(pt);
         AddElement(element);
+        _selectedElement = null;
         Invalidate();
       }
     }
