@@ -99,6 +99,7 @@ namespace Alchemy.Forms
             Controls.Add(labelPath);
             Controls.Add(buttonClose);
             Location = new Point(0, 0);
+            StartPosition = FormStartPosition.Manual;
             Name = "FormElement";
             WindowState = FormWindowState.Maximized;
             ResumeLayout(false);

@@ -265,6 +265,7 @@ namespace Alchemy.Forms
             Controls.Add(tabControl);
             Controls.Add(buttonClose);
             Location = new Point(0, 0);
+            StartPosition = FormStartPosition.Manual;
             Name = "FormElementsLibrary";
             Text = "Библиотека элементов";
             WindowState = FormWindowState.Maximized;

@@ -146,6 +146,7 @@ namespace Alchemy.Forms
           this.Controls.Add(this.tabControl);
           this.Controls.Add(this.textBoxFilter);
           this.Location = new System.Drawing.Point(0, 0);
+          this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
           this.Name = "FormElementsSelect";
           this.Text = "Выбор элементов";
           this.WindowState = System.Windows.Forms.FormWindowState.Maximized;

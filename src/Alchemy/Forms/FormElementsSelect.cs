@@ -68,6 +68,7 @@ namespace Alchemy.Forms
       tabPageDP.Text += string.Format(" ({0})", _elementsDP.Count);
       skladAreaDP.FillElements(_elementsDP);
       tabControl.SelectedIndex = 0;
+      tabControl_SelectedIndexChanged(tabControl, EventArgs.Empty);
       Cursor.Current = cursor;
     }
 

@@ -46,8 +46,8 @@ namespace Alchemy.Forms
             ClientSize = new Size(240, 320);
             Controls.Add(workplaceArea);
             Location = new Point(0, 0);
-            Name = "FormMain";
             StartPosition = FormStartPosition.Manual;
+            Name = "FormMain";
             Text = "Alchemy";
             WindowState = FormWindowState.Maximized;
             ResumeLayout(false);
