@@ -83,9 +83,9 @@ namespace Alchemy.Forms
             // buttonClose
             // 
             buttonClose.Anchor = AnchorStyles.Bottom;
-            buttonClose.Location = new Point(84, 297);
+            buttonClose.Location = new Point(84, 293);
             buttonClose.Name = "buttonClose";
-            buttonClose.Size = new Size(72, 20);
+            buttonClose.Size = new Size(72, 24);
             buttonClose.TabIndex = 1;
             buttonClose.Click += buttonClose_Click;
             // 
