@@ -10,9 +10,9 @@ namespace Alchemy.Core
     internal class ScreenElement
     {
 
-        private readonly Font _font = new Font("Tahoma", 8, FontStyle.Regular);
-        private readonly Brush _brush = new SolidBrush(Color.Black);
-        private readonly StringFormat _format = new StringFormat { Alignment = StringAlignment.Center };
+        private static readonly Font _font = new Font("Tahoma", 8, FontStyle.Regular);
+        private static readonly Brush _brush = new SolidBrush(Color.Black);
+        private static readonly StringFormat _format = new StringFormat { Alignment = StringAlignment.Center };
         private readonly Size _imageSize;
         private Size _size;
 
