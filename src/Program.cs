@@ -6,7 +6,7 @@ namespace Alchemy
     internal static class Program
     {
 
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             Core.ElementsLibrary.Instance.Initialize("elements.xml");

@@ -100,6 +100,19 @@ namespace Alchemy.Tests
         }
 
         [Fact]
+        public void ResizedWorkplaceIsDrawnWhole()
+        {
+            _form.ClientSize = new Size(_area.Width + 160, _area.Height + 140);
+            using (var bitmap = new Bitmap(_area.Width, _area.Height))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                    Raise("OnPaint", new PaintEventArgs(graphics, _area.ClientRectangle));
+
+                Assert.Equal(_area.BackColor.ToArgb(), bitmap.GetPixel(_area.Width - 5, _area.Height / 2).ToArgb());
+            }
+        }
+
+        [Fact]
         public void DoubleClickCopiesElementUnderPointer()
         {
             Cursor.Position = _area.PointToScreen(Water);

@@ -60,6 +60,7 @@ namespace Alchemy.Controls
       AutoScaleDimensions = new SizeF(96F, 96F);
       AutoScaleMode = AutoScaleMode.Dpi;
       BackColor = Color.DimGray;
+      ResizeRedraw = true;
       Name = "WorkplaceArea";
       Size = new Size(256, 266);
       DoubleClick += WorkplaceArea_DoubleClick;
@@ -358,7 +359,7 @@ namespace Alchemy.Controls
     #region drawing   ....................................................
     void WorkplaceArea_Paint(object sender, PaintEventArgs e)
     {
-      if (_bufferBitmap == null)
+      if (_bufferBitmap == null || _bufferBitmap.Size != Size)
       {
         _bufferBitmap = new Bitmap(Width, Height);
       }
