@@ -24,9 +24,7 @@ namespace Alchemy.Tests
             _form = new FormMain();
             _form.Show();
             _area = (WorkplaceArea)_form.Controls["workplaceArea"];
-            using (var bitmap = new Bitmap(_area.Width, _area.Height))
-            using (Graphics graphics = Graphics.FromImage(bitmap))
-                Raise("OnPaint", new PaintEventArgs(graphics, _area.ClientRectangle));
+            Paint().Dispose();
         }
 
         public void Dispose()
@@ -48,6 +46,14 @@ namespace Alchemy.Tests
         private void Raise(string handler, EventArgs args)
         {
             typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_area, new object[] { args });
+        }
+
+        private Bitmap Paint()
+        {
+            var bitmap = new Bitmap(_area.Width, _area.Height);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                Raise("OnPaint", new PaintEventArgs(graphics, _area.ClientRectangle));
+            return bitmap;
         }
 
         private void Mouse(string handler, Point pt)
@@ -103,13 +109,8 @@ namespace Alchemy.Tests
         public void ResizedWorkplaceIsDrawnWhole()
         {
             _form.ClientSize = new Size(_area.Width + 160, _area.Height + 140);
-            using (var bitmap = new Bitmap(_area.Width, _area.Height))
-            {
-                using (Graphics graphics = Graphics.FromImage(bitmap))
-                    Raise("OnPaint", new PaintEventArgs(graphics, _area.ClientRectangle));
-
+            using (var bitmap = Paint())
                 Assert.Equal(_area.BackColor.ToArgb(), bitmap.GetPixel(_area.Width - 5, _area.Height / 2).ToArgb());
-            }
         }
 
         [Fact]
