@@ -2,7 +2,7 @@ namespace Alchemy.Core.Enumerations
 {
     /// <summary>
     /// Codes of all elements in the game; the values are fixed,
-    /// as ElementSchemeProvider names many codes only by number
+    /// as elements.xml and the saves store elements by number
     /// </summary>
     internal enum ElementCode
     {
