@@ -73,8 +73,7 @@ namespace Alchemy.Controls
 
     private int GetAsPartOfScreenWidth(int partsOfWidth)
     {
-      var result = Screen.PrimaryScreen.Bounds.Width/partsOfWidth;
-      return result;
+      return Screen.PrimaryScreen.Bounds.Width/partsOfWidth;
     }
 
     private Size ButtonSize
@@ -199,14 +198,12 @@ namespace Alchemy.Controls
 
     private ScreenElement FindElement(Point pt)
     {
-      var result = _elements.FindLast(element => element.Bounds.Contains(pt));
-      return result;
+      return _elements.FindLast(element => element.Bounds.Contains(pt));
     }
 
     private ScreenElement FindElement(Point pt, ScreenElement exclude)
     {
-      var result = _elements.FindLast(element => element != exclude && element.Bounds.Contains(pt));
-      return result;
+      return _elements.FindLast(element => element != exclude && element.Bounds.Contains(pt));
     }
 
     private List<ScreenElement> LocateElements(List<Element> elements, Graphics graph)
@@ -262,8 +259,7 @@ namespace Alchemy.Controls
       }
       else
       {
-        var buttonBounds = _addButton.Bounds;
-        if (buttonBounds.Contains(pt))
+        if (_addButton.Bounds.Contains(pt))
         {
           _addButton.IsPressed = true;
         }
