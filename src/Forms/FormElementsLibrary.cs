@@ -51,7 +51,7 @@ namespace Alchemy.Forms
         {
             InitializeComponent();
 
-            skladAreaD.ElementActivated += DN_ElementActivated;
+            skladAreaD.ElementActivated += skladAreaD_ElementActivated;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Alchemy.Forms
         /// <summary>
         /// Активация элемента.
         /// </summary>
-        private void DN_ElementActivated(Element element)
+        private void skladAreaD_ElementActivated(Element element)
         {
             ShowElementInfo(element);
         }

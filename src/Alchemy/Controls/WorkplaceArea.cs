@@ -310,14 +310,14 @@ namespace Alchemy.Controls
         var other = FindElement(pt, _selectedElement);
         if (other != null)
         {
-          var code = ElementSchemeProvider.Instance.MixElements(_selectedElement.Element.Code, other.Element.Code);
-          if (code != null)
+          var codes = ElementSchemeProvider.Instance.MixElements(_selectedElement.Element.Code, other.Element.Code);
+          if (codes != null)
           {
             DeleteElement(_selectedElement);
             DeleteElement(other);
             var step = ElementSize.Height * 3 / 2;
-            var y = pt.Y - (code.Count - 1) * step / 2;
-            foreach (var elementCode in code)
+            var y = pt.Y - (codes.Count - 1) * step / 2;
+            foreach (var elementCode in codes)
             {
               Element element = ElementsLibrary.Instance.FindElement(elementCode);
               var screenElement = new ScreenElement(element, ElementSize) {Location = GetElementCenter(new Point(pt.X, y))};
