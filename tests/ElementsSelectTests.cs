@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Alchemy.Core;
@@ -27,6 +28,20 @@ namespace Alchemy.Tests
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(listView.Items[0].Tag, Assert.Single(form.SelectedElements));
+            }
+        }
+
+        [Fact]
+        public void CancelButtonStaysClearOfFilterBoxOnWiderScreen()
+        {
+            ElementsLibrary.Instance.Initialize(TestFiles.NewPath());
+
+            using (var form = new FormElementsSelect())
+            {
+                form.Show();
+                form.ClientSize = new Size(320, 240);
+
+                Assert.False(form.Controls["imageButtonCancel"].Bounds.IntersectsWith(form.Controls["textBoxFilter"].Bounds));
             }
         }
 

@@ -127,7 +127,7 @@ namespace Alchemy.Forms
           // 
           // imageButtonCancel
           // 
-          this.imageButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+          this.imageButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
           this.imageButtonCancel.Image = ((System.Drawing.Image)(resources.GetObject("imageButtonCancel.Image")));
           this.imageButtonCancel.Location = new System.Drawing.Point(209, 289);
           this.imageButtonCancel.Name = "imageButtonCancel";
