@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 
@@ -8,7 +9,7 @@ namespace Alchemy.Controls
     /// <summary>
     /// Represents image button on screen
     /// </summary>
-    internal class ImageButton
+    internal class ImageButton : IDisposable
     {
 
         private readonly Image _image;
@@ -94,7 +95,10 @@ namespace Alchemy.Controls
 
             if (this.IsPressed)
             {
-                e.FillRectangle(new SolidBrush(Color.LightGray), this.Bounds);
+                using (SolidBrush brush = new SolidBrush(Color.LightGray))
+                {
+                    e.FillRectangle(brush, this.Bounds);
+                }
             }
 
             // Draw image with transparent background color
@@ -106,9 +110,22 @@ namespace Alchemy.Controls
                 Rectangle outline = new Rectangle(
                     Position.X, Position.Y, Size.Width - 1, Size.Height - 1);
 
-                e.DrawRectangle(new Pen(Color.Black), outline);
+                using (Pen pen = new Pen(Color.Black))
+                {
+                    e.DrawRectangle(pen, outline);
+                }
             }
 
+        }
+
+        /// <summary>
+        /// Releases button's images
+        /// </summary>
+        public void Dispose()
+        {
+            _image.Dispose();
+            _bitmap.Dispose();
+            _attrs.Dispose();
         }
 
     }

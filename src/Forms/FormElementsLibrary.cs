@@ -71,6 +71,7 @@ namespace Alchemy.Forms
             {
                 FormElement form = new FormElement(element);
                 form.ShowDialog();
+                form.Dispose();
             }
         }
 

@@ -38,6 +38,17 @@ namespace Alchemy.Controls
       {
         components.Dispose();
       }
+      if (disposing)
+      {
+        _font.Dispose();
+        _brush.Dispose();
+        if (_bufferBitmap != null)
+        {
+          _bufferBitmap.Dispose();
+        }
+        _addButton.Dispose();
+        _trashButton.Dispose();
+      }
       base.Dispose(disposing);
     }
 
@@ -291,10 +302,13 @@ namespace Alchemy.Controls
         var form = new FormElementsSelect();
         if (DialogResult.OK == form.ShowDialog())
         {
-          var addedElements = LocateElements(form.SelectedElements, CreateGraphics());
+          var graph = CreateGraphics();
+          var addedElements = LocateElements(form.SelectedElements, graph);
+          graph.Dispose();
           addedElements.ForEach(AddElement);
           Invalidate();
         }
+        form.Dispose();
         return;
       }
       else if (_selectedElement != null)
@@ -357,10 +371,16 @@ namespace Alchemy.Controls
     {
       if (_bufferBitmap == null || _bufferBitmap.Size != Size)
       {
+        if (_bufferBitmap != null)
+        {
+          _bufferBitmap.Dispose();
+        }
         _bufferBitmap = new Bitmap(Width, Height);
       }
       var graph = Graphics.FromImage(_bufferBitmap);
-      graph.FillRectangle(new SolidBrush(BackColor), 0, 0, Width, Height);
+      var backBrush = new SolidBrush(BackColor);
+      graph.FillRectangle(backBrush, 0, 0, Width, Height);
+      backBrush.Dispose();
       RecalculateStartupElementsPosition(graph);
 
       _counterLabel.AllElementsCount = ElementsLibrary.Instance.AllElements.Count;
