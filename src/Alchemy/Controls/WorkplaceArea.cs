@@ -229,7 +229,7 @@ namespace Alchemy.Controls
       foreach (var screenElement in result)
       {
         var screenSize = screenElement.CalculateSize(graph);
-        var top = minY + sumY + (sumY > minY ? 5: 0);
+        var top = minY + sumY + (sumY > 0 ? 5: 0);
         if (top + screenSize.Height > Bottom)
         {
           top = minY;
